@@ -109,7 +109,7 @@ namespace Culminating_meltatia
             // 
             // lblBounds
             // 
-            this.lblBounds.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblBounds.BackColor = System.Drawing.Color.Black;
             this.lblBounds.Location = new System.Drawing.Point(20, 586);
             this.lblBounds.Name = "lblBounds";
             this.lblBounds.Size = new System.Drawing.Size(449, 67);
@@ -118,7 +118,7 @@ namespace Culminating_meltatia
             // 
             // lblTrack
             // 
-            this.lblTrack.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblTrack.BackColor = System.Drawing.Color.Black;
             this.lblTrack.ForeColor = System.Drawing.Color.White;
             this.lblTrack.Location = new System.Drawing.Point(220, 120);
             this.lblTrack.Name = "lblTrack";
@@ -149,7 +149,7 @@ namespace Culminating_meltatia
             // lblLivesTitle
             // 
             this.lblLivesTitle.AutoSize = true;
-            this.lblLivesTitle.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblLivesTitle.BackColor = System.Drawing.Color.Black;
             this.lblLivesTitle.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLivesTitle.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.lblLivesTitle.Location = new System.Drawing.Point(514, 466);
@@ -161,7 +161,7 @@ namespace Culminating_meltatia
             // lblLives
             // 
             this.lblLives.AutoSize = true;
-            this.lblLives.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblLives.BackColor = System.Drawing.Color.Black;
             this.lblLives.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLives.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.lblLives.Location = new System.Drawing.Point(598, 467);
@@ -172,7 +172,7 @@ namespace Culminating_meltatia
             // 
             // lblGameOver
             // 
-            this.lblGameOver.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblGameOver.BackColor = System.Drawing.Color.Black;
             this.lblGameOver.Font = new System.Drawing.Font("Microsoft Sans Serif", 48F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblGameOver.ForeColor = System.Drawing.Color.ForestGreen;
             this.lblGameOver.Location = new System.Drawing.Point(23, 341);
@@ -204,7 +204,7 @@ namespace Culminating_meltatia
             // blLevelTitle
             // 
             this.blLevelTitle.AutoSize = true;
-            this.blLevelTitle.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.blLevelTitle.BackColor = System.Drawing.Color.Black;
             this.blLevelTitle.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.blLevelTitle.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.blLevelTitle.Location = new System.Drawing.Point(514, 394);
@@ -216,7 +216,7 @@ namespace Culminating_meltatia
             // lblLevel
             // 
             this.lblLevel.AutoSize = true;
-            this.lblLevel.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblLevel.BackColor = System.Drawing.Color.Black;
             this.lblLevel.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLevel.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.lblLevel.Location = new System.Drawing.Point(598, 394);
@@ -226,7 +226,7 @@ namespace Culminating_meltatia
             // 
             // lblBonusStage
             // 
-            this.lblBonusStage.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblBonusStage.BackColor = System.Drawing.Color.Black;
             this.lblBonusStage.Font = new System.Drawing.Font("Microsoft Sans Serif", 48F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblBonusStage.ForeColor = System.Drawing.Color.Fuchsia;
             this.lblBonusStage.Location = new System.Drawing.Point(-11, 341);
@@ -238,7 +238,7 @@ namespace Culminating_meltatia
             // 
             // lblBackground
             // 
-            this.lblBackground.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblBackground.BackColor = System.Drawing.Color.Black;
             this.lblBackground.Location = new System.Drawing.Point(-10, -34);
             this.lblBackground.Name = "lblBackground";
             this.lblBackground.Size = new System.Drawing.Size(695, 758);
@@ -278,7 +278,7 @@ namespace Culminating_meltatia
             // lblHighscoreTitle
             // 
             this.lblHighscoreTitle.AutoSize = true;
-            this.lblHighscoreTitle.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblHighscoreTitle.BackColor = System.Drawing.Color.Black;
             this.lblHighscoreTitle.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHighscoreTitle.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.lblHighscoreTitle.Location = new System.Drawing.Point(514, 169);
@@ -290,7 +290,7 @@ namespace Culminating_meltatia
             // lblScore
             // 
             this.lblScore.AutoSize = true;
-            this.lblScore.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblScore.BackColor = System.Drawing.Color.Black;
             this.lblScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblScore.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.lblScore.Location = new System.Drawing.Point(598, 350);
@@ -422,7 +422,7 @@ namespace Culminating_meltatia
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.label1.BackColor = System.Drawing.Color.Black;
             this.label1.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label1.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.label1.Location = new System.Drawing.Point(514, 349);
@@ -434,7 +434,7 @@ namespace Culminating_meltatia
             // lblHighscore
             // 
             this.lblHighscore.AutoSize = true;
-            this.lblHighscore.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.lblHighscore.BackColor = System.Drawing.Color.Black;
             this.lblHighscore.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblHighscore.ForeColor = System.Drawing.SystemColors.ControlLightLight;
             this.lblHighscore.Location = new System.Drawing.Point(538, 206);

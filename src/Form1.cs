@@ -36,6 +36,8 @@ namespace Culminating_meltatia
             alienBulletControl();
             // The formation starts by sweeping right.
             alienMove = true;
+            lblLevel.Text = "" + levelCounter;
+            lblDeathTracker.Text = "" + alienDeathCount;
             // Aliens are added to Controls after the designer controls, so the full-window
             // background label is sent to the back to keep it from covering them.
             lblBackground.SendToBack();
@@ -772,6 +774,7 @@ namespace Culminating_meltatia
                 bonusCounter = 0;
             }
             lblScore.Text = "" + scoreCounter;
+            highScore();
             bonusStage();
         }
         private void bonusStage()
@@ -792,6 +795,7 @@ namespace Culminating_meltatia
             butStart.Enabled = false;
             butHow.Visible = false;
             butHow.Enabled = false;
+            this.Focus();
         }
         private void butReset_Click(object sender, EventArgs e)
         {
