@@ -266,6 +266,8 @@ namespace Culminating_meltatia.Tests
         public void FormationSweepsBetweenItsBoundsAndEachGroupFiresInTurn()
         {
             Start();
+            // As in ParkShipRight, but held inside the loop so its ticks keep their count: a hit
+            // on the ship would clear the bosses' bullet before tick 75 is checked.
             Key("Form1_KeyDown", Keys.Right);
             Label track = Lbl("lblTrack");
             PictureBox alien = Get<PictureBox[]>("slowAliens")[0];
