@@ -61,7 +61,7 @@ namespace Culminating_meltatia
             this.pictureBox2 = new System.Windows.Forms.PictureBox();
             this.picSlowAlien = new System.Windows.Forms.PictureBox();
             this.butReset = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblScoreTitle = new System.Windows.Forms.Label();
             this.lblHighscore = new System.Windows.Forms.Label();
             this.picExplosion = new System.Windows.Forms.PictureBox();
             this.picShipHit = new System.Windows.Forms.PictureBox();
@@ -419,17 +419,17 @@ namespace Culminating_meltatia
             this.butReset.Visible = false;
             this.butReset.Click += new System.EventHandler(this.butReset_Click);
             // 
-            // label1
+            // lblScoreTitle
             // 
-            this.label1.AutoSize = true;
-            this.label1.BackColor = System.Drawing.Color.Black;
-            this.label1.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.label1.Location = new System.Drawing.Point(514, 349);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(69, 26);
-            this.label1.TabIndex = 19;
-            this.label1.Text = "Score:";
+            this.lblScoreTitle.AutoSize = true;
+            this.lblScoreTitle.BackColor = System.Drawing.Color.Black;
+            this.lblScoreTitle.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblScoreTitle.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.lblScoreTitle.Location = new System.Drawing.Point(514, 349);
+            this.lblScoreTitle.Name = "lblScoreTitle";
+            this.lblScoreTitle.Size = new System.Drawing.Size(69, 26);
+            this.lblScoreTitle.TabIndex = 19;
+            this.lblScoreTitle.Text = "Score:";
             // 
             // lblHighscore
             // 
@@ -516,7 +516,7 @@ namespace Culminating_meltatia
             this.Controls.Add(this.butStart);
             this.Controls.Add(this.picTitle);
             this.Controls.Add(this.lblLevel);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblScoreTitle);
             this.Controls.Add(this.lblHighscoreTitle);
             this.Controls.Add(this.blLevelTitle);
             this.Controls.Add(this.picUpperTitle);
@@ -601,7 +601,7 @@ namespace Culminating_meltatia
         private System.Windows.Forms.PictureBox pictureBox4;
         private System.Windows.Forms.PictureBox picBossBlue;
         private System.Windows.Forms.Button butReset;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblScoreTitle;
         private System.Windows.Forms.Label lblHighscore;
         private System.Windows.Forms.PictureBox picExplosion;
         private System.Windows.Forms.PictureBox picShipHit;
