@@ -40,7 +40,7 @@ namespace Culminating_meltatia
             this.lblGameOver = new System.Windows.Forms.Label();
             this.lblDeathTracker = new System.Windows.Forms.Label();
             this.picUpperTitle = new System.Windows.Forms.PictureBox();
-            this.blLevelTitle = new System.Windows.Forms.Label();
+            this.lblLevelTitle = new System.Windows.Forms.Label();
             this.lblLevel = new System.Windows.Forms.Label();
             this.lblBonusStage = new System.Windows.Forms.Label();
             this.lblBackground = new System.Windows.Forms.Label();
@@ -201,17 +201,17 @@ namespace Culminating_meltatia
             this.picUpperTitle.TabStop = false;
             this.picUpperTitle.Visible = false;
             // 
-            // blLevelTitle
+            // lblLevelTitle
             // 
-            this.blLevelTitle.AutoSize = true;
-            this.blLevelTitle.BackColor = System.Drawing.Color.Black;
-            this.blLevelTitle.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.blLevelTitle.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.blLevelTitle.Location = new System.Drawing.Point(514, 394);
-            this.blLevelTitle.Name = "blLevelTitle";
-            this.blLevelTitle.Size = new System.Drawing.Size(60, 26);
-            this.blLevelTitle.TabIndex = 19;
-            this.blLevelTitle.Text = "Level";
+            this.lblLevelTitle.AutoSize = true;
+            this.lblLevelTitle.BackColor = System.Drawing.Color.Black;
+            this.lblLevelTitle.Font = new System.Drawing.Font("Franklin Gothic Demi", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLevelTitle.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.lblLevelTitle.Location = new System.Drawing.Point(514, 394);
+            this.lblLevelTitle.Name = "lblLevelTitle";
+            this.lblLevelTitle.Size = new System.Drawing.Size(60, 26);
+            this.lblLevelTitle.TabIndex = 19;
+            this.lblLevelTitle.Text = "Level";
             // 
             // lblLevel
             // 
@@ -518,7 +518,7 @@ namespace Culminating_meltatia
             this.Controls.Add(this.lblLevel);
             this.Controls.Add(this.lblScoreTitle);
             this.Controls.Add(this.lblHighscoreTitle);
-            this.Controls.Add(this.blLevelTitle);
+            this.Controls.Add(this.lblLevelTitle);
             this.Controls.Add(this.picUpperTitle);
             this.Controls.Add(this.lblDeathTracker);
             this.Controls.Add(this.lblGameOver);
@@ -585,7 +585,7 @@ namespace Culminating_meltatia
         private System.Windows.Forms.Label lblGameOver;
         private System.Windows.Forms.Label lblDeathTracker;
         private System.Windows.Forms.PictureBox picUpperTitle;
-        private System.Windows.Forms.Label blLevelTitle;
+        private System.Windows.Forms.Label lblLevelTitle;
         private System.Windows.Forms.Label lblLevel;
         private System.Windows.Forms.Label lblBonusStage;
         private System.Windows.Forms.Label lblBackground;

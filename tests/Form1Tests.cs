@@ -122,7 +122,7 @@ namespace Culminating_meltatia.Tests
             Assert.AreEqual("93000", Lbl("lblHighscore").Text);
             Assert.AreEqual("0", Lbl("lblScore").Text);
             Assert.AreEqual("3", Lbl("lblLives").Text);
-            Assert.AreEqual("Level", Lbl("blLevelTitle").Text);
+            Assert.AreEqual("Level", Lbl("lblLevelTitle").Text);
             // Mono stacks the menu under the background unless these labels hold text when shown.
             Assert.AreNotEqual("", Lbl("lblLevel").Text);
             Assert.AreNotEqual("", Lbl("lblDeathTracker").Text);
